@@ -475,10 +475,10 @@ namespace WindowsApplication1
         private void button45_Click(object sender, EventArgs e)
         {
             ushort[] Datas = new ushort[1];
-            // Inverts only bit 0 and keeps the other bits of DO_WangGuan. The new value is built
-            // from DO_WangGuan, not read from the device, and this method does not update
-            // DO_WangGuan.
-            Datas[0] = DO_WangGuan;
+            // Inverts only bit 0 and keeps the other bits of DO_LanraNix. The new value is built
+            // from DO_LanraNix, which the poll keeps from register 0x3019, and this method does
+            // not update DO_LanraNix.
+            Datas[0] = DO_LanraNix;
             if ((Datas[0] & 0x01) == 0x01)
             {
                 Datas[0] &= 0xfffe;
@@ -603,6 +603,8 @@ namespace WindowsApplication1
         {
 
         }
+
+        private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {

@@ -12,21 +12,8 @@ namespace WindowsApplication1
        /// </summary>
        public string SpStatus;
        public SerialPort sp = new SerialPort();
-       private bool IsRecevied = false;
        private byte FunRead = 0x03;
        private byte FunWrite = 0x10;
-
-       public Modbus()
-       {
-           // The handler is attached once, here, and stays attached across every Open and Close.
-           sp.DataReceived += new SerialDataReceivedEventHandler(sp_DataReceived);          
-       }
-
-       void sp_DataReceived(object sender, SerialDataReceivedEventArgs e)
-       {
-           
-           IsRecevied = true;
-       }
 
 
        public bool Open(string portName, int baudRate)
@@ -87,9 +74,6 @@ namespace WindowsApplication1
            // then the CRC. For 4 registers that is 13 bytes.
            byte[] receivedData = new byte[5 + 2 * numberToRead];
 
-           // The DataReceived event fires only once this many bytes are buffered, which lets one
-           // event mark a whole reply.
-           sp.ReceivedBytesThreshold = receivedData.Length;
            DateTime WaitTime = new DateTime();
 
            if (sp.IsOpen == true)
@@ -106,9 +90,9 @@ namespace WindowsApplication1
 
                    sp.Write(sendData, 0, sendData.Length);
                    WaitTime = DateTime.Now.AddMilliseconds(800);
-                   // This loop polls a flag that the serial port's event thread sets. The deadline
-                   // covers only the wait for that event.
-                   while (IsRecevied == false)
+                   // This loop polls until the whole reply is buffered. The deadline covers only
+                   // that wait.
+                   while (sp.BytesToRead < receivedData.Length)
                    {
                        if (DateTime.Now > WaitTime)
                        {
@@ -116,9 +100,6 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   // The flag is cleared before reading so the next request waits for its own
-                   // event.
-                   IsRecevied = false;
                    GetReceviedData(ref receivedData);
                }
                catch (Exception ex)
@@ -163,7 +144,6 @@ namespace WindowsApplication1
            // 13-byte reply.
            byte[] receivedData = new byte[5 + numberToRead];
 
-           sp.ReceivedBytesThreshold = receivedData.Length;
            DateTime WaitTime = new DateTime();
 
            if (sp.IsOpen == true)
@@ -178,7 +158,7 @@ namespace WindowsApplication1
 
                    sp.Write(sendData, 0, sendData.Length);
                    WaitTime = DateTime.Now.AddMilliseconds(800);
-                   while (IsRecevied == false)
+                   while (sp.BytesToRead < receivedData.Length)
                    {
                        if (DateTime.Now > WaitTime)
                        {
@@ -186,7 +166,6 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   IsRecevied = false;
                    GetReceviedData(ref receivedData);
                }
                catch (Exception ex)
@@ -227,7 +206,6 @@ namespace WindowsApplication1
            // The reply always has a fixed length of 5 registers, or 15 bytes.
            byte[] receivedData = new byte[5 + 2 * 5];
 
-           sp.ReceivedBytesThreshold = receivedData.Length;
 
            send[0] = deviceAddr;
            send[1] = 0x11;
@@ -254,7 +232,7 @@ namespace WindowsApplication1
 
                    sp.Write(send, 0, send.Length);
                    WaitTime = DateTime.Now.AddMilliseconds(800);
-                   while (IsRecevied == false)
+                   while (sp.BytesToRead < receivedData.Length)
                    {
                        if (DateTime.Now > WaitTime)
                        {
@@ -262,7 +240,6 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   IsRecevied = false;
                    GetReceviedData(ref receivedData);
                }
                catch (Exception ex)
@@ -316,8 +293,8 @@ namespace WindowsApplication1
                return false;
        }
        /// <summary>
-       /// This reads exactly Length bytes. A shorter reply, such as a Modbus exception frame, makes
-       /// ReadByte wait for ReadTimeout and then throw into the caller's catch.
+       /// This reads exactly Length bytes. A shorter reply, such as a Modbus exception frame, never
+       /// fills the caller's wait, which then ends at its deadline.
        /// </summary>
        private void GetReceviedData(ref byte[] receivedData)
        {
@@ -409,7 +386,6 @@ namespace WindowsApplication1
                byte[] receivedData = new byte[8];
                DateTime WaitTime = new DateTime();
 
-               sp.ReceivedBytesThreshold = receivedData.Length;
                // The byte count and values have to be written before BuildSendData, or the CRC
                // would be computed over zeros.
                sendData[6] = (byte)(2 * numberToWrite);
@@ -426,7 +402,7 @@ namespace WindowsApplication1
                    sp.Write(sendData, 0, sendData.Length);
                    // Writes are given 1000 ms to answer, while reads get 800 ms.
                    WaitTime = DateTime.Now.AddMilliseconds(1000);
-                   while (IsRecevied == false)
+                   while (sp.BytesToRead < receivedData.Length)
                    {
                        if (DateTime.Now > WaitTime)
                        {
@@ -434,7 +410,6 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   IsRecevied = false;
                    GetReceviedData(ref receivedData);
                }
                catch (Exception ex)
@@ -477,7 +452,6 @@ namespace WindowsApplication1
                byte[] receivedData = new byte[8];
                DateTime WaitTime = new DateTime();
 
-               sp.ReceivedBytesThreshold = receivedData.Length;
                sendData[6] = (byte)(2 * numberToWrite);
                for (int i = 0; i < numberToWrite; i++)
                {
@@ -491,7 +465,7 @@ namespace WindowsApplication1
 
                    sp.Write(sendData, 0, sendData.Length);
                    WaitTime = DateTime.Now.AddMilliseconds(1000);
-                   while (IsRecevied == false)
+                   while (sp.BytesToRead < receivedData.Length)
                    {
                        if (DateTime.Now > WaitTime)
                        {
@@ -499,7 +473,6 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   IsRecevied = false;
                    GetReceviedData(ref receivedData);
                }
                catch (Exception ex)
@@ -535,7 +508,6 @@ namespace WindowsApplication1
            byte[] send = new byte[12];
            // The reply is a fixed 9 bytes.
            byte[] receivedData = new byte[9];
-           sp.ReceivedBytesThreshold = receivedData.Length;
            DateTime WaitTime = new DateTime();
            send[0] = deviceAddr;//设备地址
            send[1] = 0x11;
@@ -562,7 +534,7 @@ namespace WindowsApplication1
 
                    sp.Write(send, 0, send.Length);
                    WaitTime = DateTime.Now.AddMilliseconds(800);
-                   while (IsRecevied == false)
+                   while (sp.BytesToRead < receivedData.Length)
                    {
                        if (DateTime.Now > WaitTime)
                        {
@@ -570,7 +542,6 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   IsRecevied = false;
                    GetReceviedData(ref receivedData);
                }
                catch (Exception ex)
@@ -603,7 +574,6 @@ namespace WindowsApplication1
            // CRC. values must hold at least 36 bytes.
            byte[] send = new byte[45];
            byte[] receivedData = new byte[9];
-           sp.ReceivedBytesThreshold = receivedData.Length;
            DateTime WaitTime = new DateTime();
            send[0] = deviceAddr;//设备地址
            send[1] = 0xBB;
@@ -631,7 +601,7 @@ namespace WindowsApplication1
 
                    sp.Write(send, 0, send.Length);
                    WaitTime = DateTime.Now.AddMilliseconds(800);
-                   while (IsRecevied == false)
+                   while (sp.BytesToRead < receivedData.Length)
                    {
                        if (DateTime.Now > WaitTime)
                        {
@@ -639,7 +609,6 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   IsRecevied = false;
                    GetReceviedData(ref receivedData);
                }
                catch (Exception ex)

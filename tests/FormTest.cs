@@ -1,0 +1,118 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WindowsApplication1.Tests
+{
+    /// <summary>
+    /// The device stand-in of stubs/, started once for all tests; it answers address 1 and 255.
+    /// </summary>
+    public sealed class Device : IDisposable
+    {
+        public readonly string Port;
+        readonly Process process;
+
+        public Device()
+        {
+            process = Process.Start(new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ModbusSlave.exe"))
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true
+            });
+            Port = process.StandardOutput.ReadLine();
+        }
+
+        public void Dispose()
+        {
+            process.StandardInput.Close();
+            process.WaitForExit(5000);
+        }
+    }
+
+    [CollectionDefinition("device")]
+    public class DeviceCollection : ICollectionFixture<Device> { }
+
+    /// <summary>
+    /// A main window whose port is opened on the stand-in with COM On, driven through the
+    /// controls and events the designer wired.
+    /// </summary>
+    [Collection("device")]
+    public abstract class FormTest : IDisposable
+    {
+        protected readonly Form1 form = new Form1();
+        internal readonly Modbus mb;
+
+        protected FormTest(Device device)
+        {
+            mb = (Modbus)Field("mb");
+            Control<ComboBox>("cmbCom").Text = device.Port;
+            Click("btnComOpen");
+        }
+
+        public void Dispose()
+        {
+            Click("btnComClose");
+            form.Dispose();
+        }
+
+        protected T Control<T>(string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        protected string Text(string name)
+        {
+            return Control<Control>(name).Text;
+        }
+
+        protected void SetText(string name, string text)
+        {
+            Control<Control>(name).Text = text;
+        }
+
+        protected void Click(string name)
+        {
+            Raise(Control<Control>(name), "OnClick");
+        }
+
+        protected void Tick()
+        {
+            Raise(Field("timer1"), "OnTick");
+        }
+
+        protected object Field(string name)
+        {
+            return typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        protected object Call(string method, params object[] args)
+        {
+            return typeof(Form1).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        static void Raise(object target, string method)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Writes registers of the stand-in through the program's own Modbus.</summary>
+        protected void Seed(ushort address, params ushort[] values)
+        {
+            Assert.True(mb.Write(1, address, (ushort)values.Length, values), mb.SpStatus);
+        }
+
+        /// <summary>Reads registers of the stand-in back through the program's own Modbus.</summary>
+        protected ushort[] Registers(ushort address, int count)
+        {
+            ushort[] values = new ushort[count];
+            Assert.True(mb.Read(1, address, (ushort)count, ref values), mb.SpStatus);
+            return values;
+        }
+    }
+}
