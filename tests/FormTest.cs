@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
@@ -99,6 +100,54 @@ namespace WindowsApplication1.Tests
         static void Raise(object target, string method)
         {
             target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Fills the named boxes with distinct values, sends them with the write button, clears
+        /// them, fetches them with the read button and expects the same values back.
+        /// </summary>
+        protected void RoundTrip(string write, string read, params string[] names)
+        {
+            List<string> sent = new List<string>();
+            for (int i = 0; i < names.Length; i++)
+            {
+                Control box = Control<Control>(names[i]);
+                if (box is CheckBox)
+                    ((CheckBox)box).Checked = i % 3 != 1;
+                else if (box is ComboBox)
+                    ((ComboBox)box).SelectedIndex = (i + 1) % ((ComboBox)box).Items.Count;
+                else
+                    box.Text = (i + 1).ToString();
+                sent.Add(State(box));
+            }
+            Click(write);
+            foreach (string name in names)
+            {
+                Control box = Control<Control>(name);
+                if (box is CheckBox)
+                    ((CheckBox)box).Checked = !((CheckBox)box).Checked;
+                else if (box is ComboBox)
+                    ((ComboBox)box).SelectedIndex = -1;
+                else
+                    box.Text = "";
+            }
+            Click(read);
+            List<string> got = new List<string>();
+            foreach (string name in names)
+                got.Add(State(Control<Control>(name)));
+            Assert.Equal(sent, got);
+        }
+
+        static string State(Control box)
+        {
+            return box.Name + "=" + (box is CheckBox ? ((CheckBox)box).Checked.ToString() : box.Text.TrimEnd('\0'));
+        }
+
+        /// <summary>A float as two registers whose bytes arrive in the machine's order.</summary>
+        protected static ushort[] Float(float value)
+        {
+            byte[] b = BitConverter.GetBytes(value);
+            return new ushort[] { (ushort)(b[0] << 8 | b[1]), (ushort)(b[2] << 8 | b[3]) };
         }
 
         /// <summary>Writes registers of the stand-in through the program's own Modbus.</summary>
