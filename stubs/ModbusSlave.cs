@@ -1,7 +1,7 @@
 // Stand-in for the breaker, a device that cannot be had here: a plain Modbus RTU slave with
 // 65,536 holding registers, for running and testing the program. It starts socat, which makes a
 // pty pair, talks on one end and prints the path of the other end, which the program opens.
-// Usage: ModbusSlave [--address N] [seed file of address=value lines]
+// Usage: ModbusSlave [--address N] [seed file of address=value lines]; Ctrl+C stops it and socat.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -43,10 +43,6 @@ class ModbusSlave
             if (m.Success)
                 ptys.Add(m.Groups[1].Value);
         }
-        Console.CancelKeyPress += delegate { socat.Kill(); };
-        // Closing standard input ends the stand-in and its socat.
-        new System.Threading.Thread(delegate () { Console.In.ReadToEnd(); socat.Kill(); Environment.Exit(0); }) { IsBackground = true }.Start();
-
         Console.WriteLine(ptys[1]);
         Serve(new FileStream(ptys[0], FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1));
     }

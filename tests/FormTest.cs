@@ -23,7 +23,6 @@ namespace WindowsApplication1.Tests
             process = Process.Start(new ProcessStartInfo("mono", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ModbusSlave.exe"))
             {
                 UseShellExecute = false,
-                RedirectStandardInput = true,
                 RedirectStandardOutput = true
             });
             Port = process.StandardOutput.ReadLine();
@@ -31,8 +30,9 @@ namespace WindowsApplication1.Tests
 
         public void Dispose()
         {
-            process.StandardInput.Close();
-            process.WaitForExit(5000);
+            // The stand-in's socat goes first.
+            Process.Start("pkill", "-P " + process.Id).WaitForExit();
+            process.Kill();
         }
     }
 
