@@ -860,10 +860,8 @@ namespace WindowsApplication1
                 // show no message.
                 if (mb.Read(DeviceAddr, 0x110E, 2, ref tempreg7)) //读DHCP 和 IP长度
                 {
-                    // Assigning SelectedIndex raises comboBox1_SelectedIndexChanged whenever the
-                    // index actually changes. That handler sets comtype to 260 and rewrites all 16
-                    // IT_PVALUE/IT_PTIME boxes to their defaults, so reading network settings can
-                    // overwrite those fields.
+                    // comboBox1_SelectedIndexChanged is not wired to comboBox1, so this assignment
+                    // leaves comtype and the IT_PVALUE/IT_PTIME boxes as they are.
                     if (tempreg7[0] == 1) { comboBox1.SelectedIndex = 1; }
                     else { comboBox1.SelectedIndex = 0; }
 

@@ -1277,7 +1277,7 @@ namespace WindowsApplication1
                 {
                     Sunday4.Checked = false;
                 }
-                SwitchState4.SelectedIndex = dat[16] & 0x0001;
+                SwitchState4.SelectedIndex = dat[16] & 0x00ff;
                 byte[] tdat10, tdat11, tdat12;
                 tdat10 = BitConverter.GetBytes(dat[17]);
                 tdat11 = BitConverter.GetBytes(dat[18]);

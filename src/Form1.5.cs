@@ -17,14 +17,17 @@ namespace WindowsApplication1
         {
             // Packs six schedules into 30 consecutive registers from 0x0600, five registers per
             // schedule in the same order: mode and weekdays, switch state, then Year/Month,
-            // Day/Hour and Minute/Second. Convert.ToByte throws on empty, non-numeric or above-255
-            // text before anything is sent, so one bad box blocks the whole write.
+            // Day/Hour and Minute/Second. For empty, non-numeric or above-255 text Convert.ToByte
+            // throws, the reason is shown and nothing is sent, so one bad box blocks the whole
+            // write.
             ushort[] Datas = new ushort[30];
             byte[] day = new byte[2];
             byte[] hour = new byte[2];
             byte[] minute = new byte[2];
             byte[] second = new byte[2];
 
+            try
+            {
             // Each date/time pair goes into one register with the first field in the high byte.
             // For example, Year 24 and Month 5 give 0x1805.
             day[1] = Convert.ToByte(Year1.Text);
@@ -139,6 +142,12 @@ namespace WindowsApplication1
             Datas[27] = Convert.ToUInt16(((day[1] << 8) | day[0]));
             Datas[28] = Convert.ToUInt16(((hour[1] << 8) | hour[0]));
             Datas[29] = Convert.ToUInt16(((minute[1] << 8) | minute[0]));
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             // The progress state is set only when Write returns true. Otherwise nothing is marked
             // as pending and the link status text is shown.
             if (mb.Write(DeviceAddr, 0x0600, 30, Datas))
@@ -342,9 +351,9 @@ namespace WindowsApplication1
             Temp3 = SecretKey.Text.ToCharArray();
             // Two characters per register, the even-index character in the high byte, so "ab"
             // becomes 0x6162. An odd length leaves the last low byte at 0. Each field fits only 40
-            // characters. Only single-byte characters survive, because the shift and cast drop
-            // anything above 0xFF.
-            for (int i = 0; i < Temp1.Length; i++)
+            // characters, so longer text is cut there. Only single-byte characters survive, because
+            // the shift and casts drop anything above 0xFF.
+            for (int i = 0; i < Temp1.Length && i < 40; i++)
             {
                 if ((i % 2) == 0)
                 {
@@ -352,10 +361,10 @@ namespace WindowsApplication1
                 }
                 else
                 {
-                    Datas[i / 2] += (ushort)Temp1[i];
+                    Datas[i / 2] += (byte)Temp1[i];
                 }
             }
-            for (int i = 0; i < Temp2.Length; i++)
+            for (int i = 0; i < Temp2.Length && i < 40; i++)
             {
                 if ((i % 2) == 0)
                 {
@@ -363,12 +372,10 @@ namespace WindowsApplication1
                 }
                 else
                 {
-                    Datas[20 + i / 2] += (ushort)Temp2[i];
+                    Datas[20 + i / 2] += (byte)Temp2[i];
                 }
             }
-            // The key region ends at register 59, so key text longer than 40 characters runs past
-            // the array.
-            for (int i = 0; i < Temp3.Length; i++)
+            for (int i = 0; i < Temp3.Length && i < 40; i++)
             {
                 if ((i % 2) == 0)
                 {
@@ -376,7 +383,7 @@ namespace WindowsApplication1
                 }
                 else
                 {
-                    Datas[40 + i / 2] += (ushort)Temp3[i];
+                    Datas[40 + i / 2] += (byte)Temp3[i];
                 }
             }
             if (mb.Write(DeviceAddr, 0x1300, 60, Datas))	//从1300H写数据
@@ -502,9 +509,12 @@ namespace WindowsApplication1
         private void button46_Click(object sender, EventArgs e)
         {
             ushort[] Datas = new ushort[1];
-            // The result of Read is not checked. After a failed read Datas[0] keeps its initial 0,
-            // so the button shows Lime just as it does for a cleared bit 0.
-            mb.Read(DeviceAddr, 0x3018, (ushort)Datas.Length, ref Datas);
+            // A failed read shows its reason and leaves the colour as it was.
+            if (!mb.Read(DeviceAddr, 0x3018, (ushort)Datas.Length, ref Datas))
+            {
+                MessageBox.Show(mb.SpStatus);
+                return;
+            }
             // Red means bit 0 of register 0x3018 is set; Lime means it is clear.
             if ((Datas[0] & 0x01) == 0x01)
             {

@@ -1045,7 +1045,7 @@ namespace WindowsApplication1
             this.tableLayoutPanel3.Controls.Add(this.OIPData_tx, 4, 3);
             this.tableLayoutPanel3.Controls.Add(this.OPPData_tx, 4, 4);
             this.tableLayoutPanel3.Controls.Add(this.UUPData_tx, 4, 2);
-            this.tableLayoutPanel3.Controls.Add(this.label83, 2, 0);
+            this.tableLayoutPanel3.Controls.Add(this.label83, 3, 0);
             this.tableLayoutPanel3.Controls.Add(this.OP_DO2, 3, 4);
             this.tableLayoutPanel3.Controls.Add(this.OP_DO1, 2, 4);
             this.tableLayoutPanel3.Controls.Add(this.OP_SW, 1, 4);

@@ -82,6 +82,31 @@ namespace WindowsApplication1.Tests
             Raise(Control<Control>(name), "OnClick");
         }
 
+        /// <summary>
+        /// Clicks a control whose handler shows a box, closes the box, and tells whether one was
+        /// shown.
+        /// </summary>
+        protected bool ClickClosingBox(string name)
+        {
+            bool shown = false;
+            using (Timer close = new Timer { Interval = 100 })
+            {
+                close.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open != form)
+                        {
+                            shown = true;
+                            open.Close();
+                            break;
+                        }
+                };
+                close.Start();
+                Click(name);
+            }
+            return shown;
+        }
+
         protected void Tick()
         {
             Raise(Field("timer1"), "OnTick");

@@ -293,6 +293,11 @@ namespace WindowsApplication1.Tests
                     "SwitchState", "Year", "Month", "Day", "Hour", "Minute", "Second" })
                     names.Add(field + k);
             RoundTrip("button38", "button37", names.ToArray());
+
+            ushort[] stored = Registers(0x0600, 30);
+            SetText("Year1", "2026");
+            Assert.True(ClickClosingBox("button38"));
+            Assert.Equal(stored, Registers(0x0600, 30));
         }
 
         [Fact]
@@ -314,6 +319,16 @@ namespace WindowsApplication1.Tests
         public void Job23_MqttParametersRoundTrip()
         {
             RoundTrip("button42", "button41", "UserName", "PassWord", "SecretKey");
+
+            // Each field holds 40 characters: longer text is cut there and reaches no other field.
+            SetText("UserName", new string('u', 44));
+            SetText("PassWord", "p");
+            SetText("SecretKey", new string('k', 45));
+            Click("button42");
+            Click("button41");
+            Assert.Equal(new string('u', 40), Text("UserName"));
+            Assert.Equal("p", Text("PassWord").TrimEnd('\0'));
+            Assert.Equal(new string('k', 40), Text("SecretKey"));
         }
     }
 }

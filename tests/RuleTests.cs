@@ -124,11 +124,14 @@ namespace WindowsApplication1.Tests
         }
 
         [Fact]
-        public void EmptyDeviceAddressMeansOne()
+        public void EmptyDeviceAddressMeansOneAndOtherTextKeepsTheAddress()
         {
             Assert.Equal((byte)255, Field("DeviceAddr"));
             SetText("txtDeviceAddr", "");
             Assert.Equal((byte)1, Field("DeviceAddr"));
+            SetText("txtDeviceAddr", "7");
+            SetText("txtDeviceAddr", "7a");
+            Assert.Equal((byte)7, Field("DeviceAddr"));
         }
     }
 }
