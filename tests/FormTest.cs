@@ -30,9 +30,10 @@ namespace WindowsApplication1.Tests
 
         public void Dispose()
         {
-            // The stand-in's socat goes first.
+            // The stand-in's socat goes first; the stand-in then ends by itself.
             Process.Start("pkill", "-P " + process.Id).WaitForExit();
-            process.Kill();
+            if (!process.WaitForExit(5000))
+                process.Kill();
         }
     }
 
