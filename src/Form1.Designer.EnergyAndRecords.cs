@@ -11,7 +11,7 @@ namespace WindowsApplication1
         /// <summary>
         /// Lays out threshold, energy and event-record controls and attaches their event handlers.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeEnergyAndRecords()
         {
             label455.Location = new System.Drawing.Point(3, 265);
             label455.Name = "label455";

@@ -12,7 +12,7 @@ namespace WindowsApplication1
         /// Lays out record tables and alarm grid; wires only button25, label449, typedevice
         /// handlers.
         /// </summary>
-        private void InitializeComponentPart8()
+        private void InitializeRecordTables()
         {
             this.label213.Location = new System.Drawing.Point(3, 21);
             this.label213.Name = "label213";

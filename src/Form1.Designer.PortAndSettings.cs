@@ -13,7 +13,7 @@ namespace WindowsApplication1
         /// Creates the controls and suspends layout, so setting properties avoids repeated
         /// relayouts.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializePortAndSettings()
         {
             this.checkBox64 = new System.Windows.Forms.CheckBox();
             this.checkBox63 = new System.Windows.Forms.CheckBox();

@@ -13,7 +13,7 @@ namespace WindowsApplication1
         /// <summary>
         /// Needs every control already constructed; it ends by resuming all suspended layouts.
         /// </summary>
-        void InitializeComponentPart10()
+        void InitializeWindow()
         {
             this.checkBox84.Size = new System.Drawing.Size(15, 14);
             this.checkBox84.TabIndex = 135;

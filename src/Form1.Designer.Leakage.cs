@@ -15,7 +15,7 @@ namespace WindowsApplication1
         /// <summary>
         /// Lays out read-only meter fields and the 12-column, 13-row protection settings grid.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeLeakage()
         {
             this.label19.Location = new System.Drawing.Point(332, 79);
             this.label19.Name = "label19";

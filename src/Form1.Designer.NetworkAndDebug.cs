@@ -1,6 +1,6 @@
 namespace WindowsApplication1 {
     public partial class Form1 {
-        private void InitializeComponentPart7() {
+        private void InitializeNetworkAndDebug() {
             button2.Location = new System.Drawing.Point(509, 11);
             button2.Name = "button2";
             button2.Size = new System.Drawing.Size(77, 28);

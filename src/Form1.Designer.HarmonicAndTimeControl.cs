@@ -13,7 +13,7 @@ namespace WindowsApplication1
         /// <summary>
         /// Eleven rows at 9.090909 percent each split every event table evenly.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeHarmonicAndTimeControl()
         {
             this.label284.Location = new System.Drawing.Point(3, 0);
             this.label284.Name = "label284";

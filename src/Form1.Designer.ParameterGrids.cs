@@ -6,7 +6,7 @@ namespace WindowsApplication1
         /// Controls must already be constructed; this only sets their layout and wires two button
         /// clicks.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeParameterGrids()
         {
             this.MRHDO1.Size = new System.Drawing.Size(15, 14);
             this.MRHDO1.TabIndex = 151;
