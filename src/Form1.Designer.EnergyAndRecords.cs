@@ -1,7 +1,3 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace WindowsApplication1

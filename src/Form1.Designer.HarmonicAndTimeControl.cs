@@ -1,9 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.Drawing;
-using System.Diagnostics;
 
 namespace WindowsApplication1
 {

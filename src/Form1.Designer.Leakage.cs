@@ -1,11 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Timers;
-using System.Runtime.InteropServices;
 
 
 namespace WindowsApplication1

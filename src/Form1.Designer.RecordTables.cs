@@ -1,9 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.IO.Ports;
-using System.Windows.Forms;
-using System.Media;
 namespace WindowsApplication1
 {
     public partial class Form1 : System.Windows.Forms.Form

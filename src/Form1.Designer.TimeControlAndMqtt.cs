@@ -1,8 +1,3 @@
-using System;
-using System.Diagnostics;
-using System.Drawing;
-using System.IO.Ports;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace WindowsApplication1

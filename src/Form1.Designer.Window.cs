@@ -1,9 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace WindowsApplication1

@@ -1,10 +1,4 @@
-using System.ComponentModel;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Threading;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Cryptography;
-using System.Net.NetworkInformation;
 
 namespace WindowsApplication1
 {

@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Text;
 using System.Windows.Forms;
 
 namespace WindowsApplication1

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Text;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Windows.Forms.VisualStyles;
 
 namespace WindowsApplication1
 {
