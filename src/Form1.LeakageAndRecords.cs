@@ -166,7 +166,7 @@ namespace WindowsApplication1
             }
         }
 
-        private string Gets(Int32 a)
+        private string PhaseLetter(Int32 a)
         {
             // Phase index 0, 1, 2 maps to "a", "b", "c". Any other index gives no phase letter.
             if (a == 0) return "a"; else if (a == 1) return "b"; else if (a == 2) return "c"; else return "";
@@ -192,14 +192,14 @@ namespace WindowsApplication1
                     ck = "通道" + (type & 0xff).ToString("00") + "  T = " + (data / 10).ToString() + " ℃";
                     break;
                 case 3:
-                    ck = "过流  I" + Gets(type & 0xff) + "= " + ((double)data / 1000).ToString("0.000") + " A";
+                    ck = "过流  I" + PhaseLetter(type & 0xff) + "= " + ((double)data / 1000).ToString("0.000") + " A";
                     break;
                 case 4:
                     // Data is in tenths of a volt: 2305 shows as "230.5 V".
-                    ck = "过压  U" + Gets(type & 0xff) + "= " + ((double)data / 10).ToString("000.0") + " V";
+                    ck = "过压  U" + PhaseLetter(type & 0xff) + "= " + ((double)data / 10).ToString("000.0") + " V";
                     break;
                 case 5:
-                    ck = "欠压  U" + Gets(type & 0xff) + "= " + ((double)data / 10).ToString("000.0") + " V";
+                    ck = "欠压  U" + PhaseLetter(type & 0xff) + "= " + ((double)data / 10).ToString("000.0") + " V";
                     break;
             }
             return ck;

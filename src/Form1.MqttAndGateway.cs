@@ -478,10 +478,10 @@ namespace WindowsApplication1
         private void button45_Click(object sender, EventArgs e)
         {
             ushort[] Datas = new ushort[1];
-            // Inverts only bit 0 and keeps the other bits of DO_LanraNix. The new value is built
-            // from DO_LanraNix, which the poll keeps from register 0x3019, and this method does
-            // not update DO_LanraNix.
-            Datas[0] = DO_LanraNix;
+            // Inverts only bit 0 and keeps the other bits of DO_Gateway. The new value is built
+            // from DO_Gateway, which the poll keeps from register 0x3019, and this method does
+            // not update DO_Gateway.
+            Datas[0] = DO_Gateway;
             if ((Datas[0] & 0x01) == 0x01)
             {
                 Datas[0] &= 0xfffe;

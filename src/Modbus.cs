@@ -100,7 +100,7 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   GetReceviedData(ref receivedData);
+                   GetReceivedData(ref receivedData);
                }
                catch (Exception ex)
                {
@@ -166,7 +166,7 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   GetReceviedData(ref receivedData);
+                   GetReceivedData(ref receivedData);
                }
                catch (Exception ex)
                {
@@ -240,7 +240,7 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   GetReceviedData(ref receivedData);
+                   GetReceivedData(ref receivedData);
                }
                catch (Exception ex)
                {
@@ -296,7 +296,7 @@ namespace WindowsApplication1
        /// This reads exactly Length bytes. A shorter reply, such as a Modbus exception frame, never
        /// fills the caller's wait, which then ends at its deadline.
        /// </summary>
-       private void GetReceviedData(ref byte[] receivedData)
+       private void GetReceivedData(ref byte[] receivedData)
        {
            for (int i = 0; i < receivedData.Length; i++)
                receivedData[i] = (byte)sp.ReadByte();
@@ -410,7 +410,7 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   GetReceviedData(ref receivedData);
+                   GetReceivedData(ref receivedData);
                }
                catch (Exception ex)
                {
@@ -473,7 +473,7 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   GetReceviedData(ref receivedData);
+                   GetReceivedData(ref receivedData);
                }
                catch (Exception ex)
                {
@@ -542,7 +542,7 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   GetReceviedData(ref receivedData);
+                   GetReceivedData(ref receivedData);
                }
                catch (Exception ex)
                {
@@ -609,7 +609,7 @@ namespace WindowsApplication1
                            return false;
                        }
                    }
-                   GetReceviedData(ref receivedData);
+                   GetReceivedData(ref receivedData);
                }
                catch (Exception ex)
                {

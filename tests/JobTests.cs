@@ -133,7 +133,7 @@ namespace WindowsApplication1.Tests
             Tick();
             Assert.True(Control<Button>("button6").Enabled);
             Assert.True(Control<Button>("btnWriteNbr").Enabled);
-            typeof(Form1).GetField("jinrutiaoshi", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+            typeof(Form1).GetField("DebugModeStart", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .SetValue(form, DateTime.Now.AddSeconds(-61));
             Tick();
             Assert.False(Control<Button>("button6").Enabled);
