@@ -43,8 +43,8 @@ namespace WindowsApplication1
             if (OI_SW.Checked) { tempreg[10] = (ushort)(tempreg[10] | 1); }
             if (OI_DO1.Checked) { tempreg[10] = (ushort)(tempreg[10] | 2); }
             if (OI_DO2.Checked) { tempreg[10] = (ushort)(tempreg[10] | 4); }
-            tempreg[11] = (Convert.ToUInt16(OI_VALUE.Text));
-            tempreg[12] = (Convert.ToUInt16(OI_TIME.Text));
+            tempreg[11] = Convert.ToUInt16(OI_VALUE.Text);
+            tempreg[12] = Convert.ToUInt16(OI_TIME.Text);
 
             if (mb.Write(DeviceAddr, 0x1231, (ushort)tempreg.Length, tempreg))
             {
@@ -353,10 +353,8 @@ namespace WindowsApplication1
             ushort[] data_reg = new ushort[8];  //表号
 
             // Only 16 characters fit the eight registers. With 17 or more, packing throws
-            // IndexOutOfRangeException before anything is written. The 16-element array is
-            // replaced by ToCharArray, so it sets no limit itself.
-            char[] temp_char = new char[16];  //最多16位
-            temp_char = tbMeterNumber.Text.ToCharArray();
+            // IndexOutOfRangeException before anything is written.
+            char[] temp_char = tbMeterNumber.Text.ToCharArray();  //最多16位
 
             ushort[] c;
 
@@ -832,24 +830,22 @@ namespace WindowsApplication1
                 IPRecon.Text = tempreg[37].ToString();
                 IPDateTime.Text = tempreg[38].ToString();
 
-                byte[] bufreg94 = new byte[64];
-                char[] charbuf94 = new char[64];
-                string sss94 = "";
+                byte[] ipdnBytes = new byte[64];
+                string ipdn = "";
                 // Bytes are taken low byte first, and each byte becomes the char with the same
                 // code. Non-ASCII names therefore show as separate Latin-1 characters, and unused
                 // bytes stay in the text as '\0'.
                 for (int j = 0; j < 32; j++)
                 {
-                    bufreg94[j * 2 + 1] = (byte)(tempreg[j + 4] >> 8);
-                    bufreg94[j * 2] = (byte)(tempreg[j + 4]);
+                    ipdnBytes[j * 2 + 1] = (byte)(tempreg[j + 4] >> 8);
+                    ipdnBytes[j * 2] = (byte)(tempreg[j + 4]);
                 }
 
                 for (int j = 0; j < 64; j++)
                 {
-                    charbuf94[j] = (char)bufreg94[j];
-                    sss94 += charbuf94[j].ToString();
+                    ipdn += (char)ipdnBytes[j];
                 }
-                IPDN.Text = sss94;
+                IPDN.Text = ipdn;
 
 
                 ushort[] tempreg7 = new ushort[2];
@@ -870,9 +866,7 @@ namespace WindowsApplication1
                 if (mb.Read(DeviceAddr, 0x1137, (ushort)tempreg1.Length, ref tempreg1)) //读wifi名称和密码
                 {
                     byte[] buf = new byte[20];
-                    char[] charbuf = new char[20];
                     byte[] buf1 = new byte[20];
-                    char[] charbuf1 = new char[20];
 
                     string sss = "";
                     string sss1 = "";
@@ -889,11 +883,8 @@ namespace WindowsApplication1
 
                     for (int i = 0; i < 20; i++)
                     {
-                        charbuf[i] = (char)buf[i];
-                        sss += charbuf[i].ToString();
-
-                        charbuf1[i] = (char)buf1[i];
-                        sss1 += charbuf1[i].ToString();
+                        sss += (char)buf[i];
+                        sss1 += (char)buf1[i];
                     }
                     WifiName.Text = sss;
                     WifiPass.Text = sss1;

@@ -164,15 +164,13 @@ namespace WindowsApplication1
         private float Fun_UshortToFloat(ushort data1, ushort data2)
         {
             byte[] TempByte = new byte[4];
-            float OutTemp;
-            byte[] ByteHui = System.BitConverter.GetBytes(data1);
-            byte[] ByteLui = System.BitConverter.GetBytes(data2);
+            byte[] ByteHui = BitConverter.GetBytes(data1);
+            byte[] ByteLui = BitConverter.GetBytes(data2);
             TempByte[0] = ByteHui[1];
             TempByte[1] = ByteHui[0];
             TempByte[2] = ByteLui[1];
             TempByte[3] = ByteLui[0];
-            OutTemp = System.BitConverter.ToSingle(TempByte, 0);
-            return OutTemp;
+            return BitConverter.ToSingle(TempByte, 0);
         }
         #endregion
 
@@ -339,12 +337,9 @@ namespace WindowsApplication1
             {
                 Datas[i] = 0;
             }
-            char[] Temp1 = new char[40];
-            char[] Temp2 = new char[40];
-            char[] Temp3 = new char[40];
-            Temp1 = UserName.Text.ToCharArray();
-            Temp2 = PassWord.Text.ToCharArray();
-            Temp3 = SecretKey.Text.ToCharArray();
+            char[] Temp1 = UserName.Text.ToCharArray();
+            char[] Temp2 = PassWord.Text.ToCharArray();
+            char[] Temp3 = SecretKey.Text.ToCharArray();
             // Two characters per register, the even-index character in the high byte, so "ab"
             // becomes 0x6162. An odd length leaves the last low byte at 0. Each field fits only 40
             // characters, so longer text is cut there. Only single-byte characters survive, because
@@ -397,15 +392,11 @@ namespace WindowsApplication1
         {
             ushort[] Datas = new ushort[60];
             byte[] Temp1 = new byte[40];
-            char[] Temp2 = new char[40];
             byte[] Temp3 = new byte[40];
-            char[] Temp4 = new char[40];
             byte[] Temp5 = new byte[40];
-            char[] Temp6 = new char[40];
             string s1 = "";
             string s2 = "";
             string s3 = "";
-            Datas[0] = 0;
             // The count is taken from the array length so the read always covers the same
             // 60-register block that button42 writes.
             if (mb.Read(DeviceAddr, 0x1300, (ushort)(Datas.Length), ref Datas))	//从1300H读数据
@@ -425,12 +416,9 @@ namespace WindowsApplication1
                 // characters and stays in the text boxes.
                 for (int i = 0; i < 40; i++)
                 {
-                    Temp2[i] = (char)Temp1[i];
-                    s1 += Temp2[i].ToString();
-                    Temp4[i] = (char)Temp3[i];
-                    s2 += Temp4[i].ToString();
-                    Temp6[i] = (char)Temp5[i];
-                    s3 += Temp6[i].ToString();
+                    s1 += (char)Temp1[i];
+                    s2 += (char)Temp3[i];
+                    s3 += (char)Temp5[i];
                 }
                 UserName.Text = s1;
                 PassWord.Text = s2;

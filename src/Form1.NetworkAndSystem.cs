@@ -15,7 +15,7 @@ public partial class Form1 : Form
     private void button16_Click(object sender, EventArgs e)
     {
       ushort[] buf = new ushort[39];
-      char[] ipdataarry = new char[64];
+      char[] ipdataarry;
 
       ushort[] ips_reg;
       char[] ssid;
@@ -116,8 +116,6 @@ public partial class Form1 : Form
    		   // Twenty registers: the SSID goes in 0..9 and the password in 10..19. Both are packed
    		   // like IPDN, and each must be at most 20 characters to stay in its own ten registers.
    		   ushort[] rwifi = new ushort[20];
-           ssid = new char[20];
-           pass = new char[20];
            for(int i=0;i<20;i++)
               {
                 rwifi[i] = 0;
@@ -396,7 +394,7 @@ public partial class Form1 : Form
       byte[] txbuf = new byte[84];
       string ss = "";
      
-      if(mb.Read(DeviceAddr,(ushort)(0x98),(ushort)(txbuf.Length),ref txbuf))
+      if(mb.Read(DeviceAddr,0x98,(ushort)(txbuf.Length),ref txbuf))
       {
          ss = "正向有功需量：" + BitConverter.ToSingle(txbuf,0).ToString() + "\r\n";
          ss = ss + "反向有功需量：" + BitConverter.ToSingle(txbuf,4).ToString() + "\r\n";
@@ -442,7 +440,7 @@ public partial class Form1 : Form
     {
       ushort[] hthd = new ushort[6];
       string ss="";
-      if(mb.Read(DeviceAddr,(ushort)(0x1700),(ushort)(hthd.Length),ref hthd))
+      if(mb.Read(DeviceAddr,0x1700,(ushort)(hthd.Length),ref hthd))
       {
        textBox_thdua.Text = (hthd[0]/10.0).ToString();
        textBox_thdub.Text = (hthd[1]/10.0).ToString();
@@ -454,7 +452,7 @@ public partial class Form1 : Form
        ushort[] tx_hrthd = new ushort[90];
        // If either harmonic read fails, no message is shown and those boxes keep their old text;
        // only a failed THD read reports an error.
-       if(mb.Read(DeviceAddr,(ushort)(0x1706),(ushort)(tx_hrthd.Length),ref tx_hrthd))
+       if(mb.Read(DeviceAddr,0x1706,(ushort)(tx_hrthd.Length),ref tx_hrthd))
        {
         ss ="";
        for(int k=2;k<32;k++)
@@ -477,7 +475,7 @@ public partial class Form1 : Form
       }
       // Runs whether or not the voltage harmonic read succeeded. It reuses the same 90-word buffer
       // for the current harmonics from 0x1760.
-      if(mb.Read(DeviceAddr,(ushort)(0x1760),(ushort)(tx_hrthd.Length),ref tx_hrthd))
+      if(mb.Read(DeviceAddr,0x1760,(ushort)(tx_hrthd.Length),ref tx_hrthd))
       {
        ss ="";
        for(int k=2;k<32;k++)
@@ -523,11 +521,10 @@ public partial class Form1 : Form
     private void button21_Click(object sender, EventArgs e)
     {
       ushort[] reg1 = new ushort[10];
-      if(mb.Read(DeviceAddr,(ushort)(0x3000),(ushort)(reg1.Length),ref reg1))
+      if(mb.Read(DeviceAddr,0x3000,(ushort)(reg1.Length),ref reg1))
       {
       
       byte[] d = new byte[20];
-      char[] ch = new char[20];
       string ss="";
 
       for(int i=0;i<10;i++)
@@ -537,8 +534,7 @@ public partial class Form1 : Form
       }
        for(int i=0;i<20;i++)
        {
-         ch[i] = (char)(d[i]);
-         ss += ch[i].ToString();
+         ss += (char)d[i];
        }
        textBox2.Text = ss;
            

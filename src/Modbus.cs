@@ -74,7 +74,7 @@ namespace WindowsApplication1
            // then the CRC. For 4 registers that is 13 bytes.
            byte[] receivedData = new byte[5 + 2 * numberToRead];
 
-           DateTime WaitTime = new DateTime();
+           DateTime WaitTime;
 
            if (sp.IsOpen == true)
            {
@@ -144,7 +144,7 @@ namespace WindowsApplication1
            // 13-byte reply.
            byte[] receivedData = new byte[5 + numberToRead];
 
-           DateTime WaitTime = new DateTime();
+           DateTime WaitTime;
 
            if (sp.IsOpen == true)
            {
@@ -201,7 +201,7 @@ namespace WindowsApplication1
        //读取产品编码
        public bool ReadCode(byte deviceAddr, ref ushort[] values)
        {
-           byte[] sendData = new byte[2];
+           byte[] CRC = new byte[2];
            byte[] send = new byte[12];
            // The reply always has a fixed length of 5 registers, or 15 bytes.
            byte[] receivedData = new byte[5 + 2 * 5];
@@ -219,10 +219,10 @@ namespace WindowsApplication1
            send[9] = 0x10;
            // The CRC is computed over send[0..9], and the two bytes still empty at the end receive
            // it.
-           GetCRC(ref sendData, send);
-           send[10] = sendData[0];
-           send[11] = sendData[1];
-           DateTime WaitTime = new DateTime();
+           GetCRC(ref CRC, send);
+           send[10] = CRC[0];
+           send[11] = CRC[1];
+           DateTime WaitTime;
            if (sp.IsOpen == true)
            {
                sp.DiscardInBuffer();
@@ -384,7 +384,7 @@ namespace WindowsApplication1
                // The echo reply is always 8 bytes: the address, the function, the start register,
                // the count and the CRC.
                byte[] receivedData = new byte[8];
-               DateTime WaitTime = new DateTime();
+               DateTime WaitTime;
 
                // The byte count and values have to be written before BuildSendData, or the CRC
                // would be computed over zeros.
@@ -450,7 +450,7 @@ namespace WindowsApplication1
 
                byte[] sendData = new byte[9 + 2 * numberToWrite];
                byte[] receivedData = new byte[8];
-               DateTime WaitTime = new DateTime();
+               DateTime WaitTime;
 
                sendData[6] = (byte)(2 * numberToWrite);
                for (int i = 0; i < numberToWrite; i++)
@@ -504,11 +504,11 @@ namespace WindowsApplication1
        }
        public bool WriteNbr(byte deviceAddr, ref byte[] values)
        {
-           byte[] sendData = new byte[2];
+           byte[] CRC = new byte[2];
            byte[] send = new byte[12];
            // The reply is a fixed 9 bytes.
            byte[] receivedData = new byte[9];
-           DateTime WaitTime = new DateTime();
+           DateTime WaitTime;
            send[0] = deviceAddr;//设备地址
            send[1] = 0x11;
            send[2] = 0x07;
@@ -520,9 +520,9 @@ namespace WindowsApplication1
            send[7] = values[1];
            send[8] = values[2];
            send[9] = values[3];
-           GetCRC(ref sendData, send);
-           send[10] = sendData[0];
-           send[11] = sendData[1];
+           GetCRC(ref CRC, send);
+           send[10] = CRC[0];
+           send[11] = CRC[1];
 
            if (sp.IsOpen == true)
            {
@@ -569,12 +569,12 @@ namespace WindowsApplication1
        }
        public bool WriteNbrCal(byte deviceAddr, Byte[] values)
        {
-           byte[] sendData = new byte[2];
+           byte[] CRC = new byte[2];
            // The frame is 7 header bytes, then 36 bytes from values at offsets 7 to 42, then the
            // CRC. values must hold at least 36 bytes.
            byte[] send = new byte[45];
            byte[] receivedData = new byte[9];
-           DateTime WaitTime = new DateTime();
+           DateTime WaitTime;
            send[0] = deviceAddr;//设备地址
            send[1] = 0xBB;
            send[2] = 0x55;
@@ -587,9 +587,9 @@ namespace WindowsApplication1
            {
                send[7 + i] = values[i];
            }
-           GetCRC(ref sendData, send);
-           send[43] = sendData[0];
-           send[44] = sendData[1];
+           GetCRC(ref CRC, send);
+           send[43] = CRC[0];
+           send[44] = CRC[1];
 
            if (sp.IsOpen == true)
            {
