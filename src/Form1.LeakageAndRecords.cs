@@ -916,7 +916,7 @@ namespace WindowsApplication1
                     textBox20.Text = ((tempreg6[j++]) & 0xFF).ToString();
 
                     // Word 6 is a flag: any nonzero value checks the box.
-                    checkBox1.Checked = ((tempreg6[j++]) == 0 ? false : true);
+                    checkBox1.Checked = tempreg6[j++] != 0;
                 }
                 ushort[] tempreg3 = new ushort[1]; //读索引
                 if (mb.Read(DeviceAddr, 0x1155, (ushort)tempreg3.Length, ref tempreg3))
