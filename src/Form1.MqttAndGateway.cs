@@ -17,21 +17,20 @@ namespace WindowsApplication1
             // throws, the reason is shown and nothing is sent, so one bad box blocks the whole
             // write.
             ushort[] Datas = new ushort[30];
-            byte[] day = new byte[2];
-            byte[] hour = new byte[2];
-            byte[] minute = new byte[2];
-            byte[] second = new byte[2];
+            byte[] yearMonth = new byte[2];
+            byte[] dayHour = new byte[2];
+            byte[] minuteSecond = new byte[2];
 
             try
             {
             // Each date/time pair goes into one register with the first field in the high byte.
             // For example, Year 24 and Month 5 give 0x1805.
-            day[1] = Convert.ToByte(Year1.Text);
-            day[0] =(byte)Convert.ToByte(Month1.Text);
-            hour[1] =(byte)Convert.ToByte(Day1.Text);
-            hour[0] = (byte)Convert.ToByte(Hour1.Text);
-            minute[1] = (byte)Convert.ToByte(Minute1.Text);
-            minute[0] = (byte)Convert.ToByte(Second1.Text);
+            yearMonth[1] = Convert.ToByte(Year1.Text);
+            yearMonth[0] = Convert.ToByte(Month1.Text);
+            dayHour[1] = Convert.ToByte(Day1.Text);
+            dayHour[0] = Convert.ToByte(Hour1.Text);
+            minuteSecond[1] = Convert.ToByte(Minute1.Text);
+            minuteSecond[0] = Convert.ToByte(Second1.Text);
             // Low byte holds the mode index. Bits 8 to 14 are Monday to Sunday, so Monday plus
             // Sunday with mode 1 gives 0x4101.
             Datas[0] = (ushort)(tim_sw1.SelectedIndex);
@@ -43,17 +42,17 @@ namespace WindowsApplication1
             if (Saturday1.Checked) Datas[0] |= (1 << 13);
             if (Sunday1.Checked) Datas[0] |= (1 << 14);
             Datas[1] = (ushort)(SwitchState1.SelectedIndex);
-            Datas[2] = Convert.ToUInt16(((day[1] << 8) | day[0]));
-            Datas[3] = Convert.ToUInt16(((hour[1] << 8) | hour[0]));
-            Datas[4] = Convert.ToUInt16(((minute[1] << 8) | minute[0]));
-            // The day/hour/minute buffers are reused for each schedule. This is safe only because
-            // all six bytes are overwritten before they are packed again.
-            day[1] = Convert.ToByte(Year2.Text);
-            day[0] = (byte)Convert.ToByte(Month2.Text);
-            hour[1] = (byte)Convert.ToByte(Day2.Text);
-            hour[0] = (byte)Convert.ToByte(Hour2.Text);
-            minute[1] = (byte)Convert.ToByte(Minute2.Text);
-            minute[0] = (byte)Convert.ToByte(Second2.Text);
+            Datas[2] = Convert.ToUInt16(((yearMonth[1] << 8) | yearMonth[0]));
+            Datas[3] = Convert.ToUInt16(((dayHour[1] << 8) | dayHour[0]));
+            Datas[4] = Convert.ToUInt16(((minuteSecond[1] << 8) | minuteSecond[0]));
+            // The yearMonth, dayHour and minuteSecond buffers are reused for each schedule. This is
+            // safe only because all six bytes are overwritten before they are packed again.
+            yearMonth[1] = Convert.ToByte(Year2.Text);
+            yearMonth[0] = Convert.ToByte(Month2.Text);
+            dayHour[1] = Convert.ToByte(Day2.Text);
+            dayHour[0] = Convert.ToByte(Hour2.Text);
+            minuteSecond[1] = Convert.ToByte(Minute2.Text);
+            minuteSecond[0] = Convert.ToByte(Second2.Text);
             Datas[5] = (ushort)(tim_sw2.SelectedIndex);
             if (Monday2.Checked) Datas[5] |= (1 << 8);
             if (Tuesday2.Checked) Datas[5] |= (1 << 9);
@@ -63,15 +62,15 @@ namespace WindowsApplication1
             if (Saturday2.Checked) Datas[5] |= (1 << 13);
             if (Sunday2.Checked) Datas[5] |= (1 << 14);
             Datas[6] = (ushort)(SwitchState2.SelectedIndex);
-            Datas[7] = Convert.ToUInt16(((day[1] << 8) | day[0]));
-            Datas[8] = Convert.ToUInt16(((hour[1] << 8) | hour[0]));
-            Datas[9] = Convert.ToUInt16(((minute[1] << 8) | minute[0]));
-            day[1] = Convert.ToByte(Year3.Text);
-            day[0] = (byte)Convert.ToByte(Month3.Text);
-            hour[1] = (byte)Convert.ToByte(Day3.Text);
-            hour[0] = (byte)Convert.ToByte(Hour3.Text);
-            minute[1] = (byte)Convert.ToByte(Minute3.Text);
-            minute[0] = (byte)Convert.ToByte(Second3.Text);
+            Datas[7] = Convert.ToUInt16(((yearMonth[1] << 8) | yearMonth[0]));
+            Datas[8] = Convert.ToUInt16(((dayHour[1] << 8) | dayHour[0]));
+            Datas[9] = Convert.ToUInt16(((minuteSecond[1] << 8) | minuteSecond[0]));
+            yearMonth[1] = Convert.ToByte(Year3.Text);
+            yearMonth[0] = Convert.ToByte(Month3.Text);
+            dayHour[1] = Convert.ToByte(Day3.Text);
+            dayHour[0] = Convert.ToByte(Hour3.Text);
+            minuteSecond[1] = Convert.ToByte(Minute3.Text);
+            minuteSecond[0] = Convert.ToByte(Second3.Text);
             Datas[10] = (ushort)(tim_sw3.SelectedIndex);
             if (Monday3.Checked) Datas[10] |= (1 << 8);
             if (Tuesday3.Checked) Datas[10] |= (1 << 9);
@@ -81,15 +80,15 @@ namespace WindowsApplication1
             if (Saturday3.Checked) Datas[10] |= (1 << 13);
             if (Sunday3.Checked) Datas[10] |= (1 << 14);
             Datas[11] = (ushort)(SwitchState3.SelectedIndex);
-            Datas[12] = Convert.ToUInt16(((day[1] << 8) | day[0]));
-            Datas[13] = Convert.ToUInt16(((hour[1] << 8) | hour[0]));
-            Datas[14] = Convert.ToUInt16(((minute[1] << 8) | minute[0]));
-            day[1] = Convert.ToByte(Year4.Text);
-            day[0] = (byte)Convert.ToByte(Month4.Text);
-            hour[1] = (byte)Convert.ToByte(Day4.Text);
-            hour[0] = (byte)Convert.ToByte(Hour4.Text);
-            minute[1] = (byte)Convert.ToByte(Minute4.Text);
-            minute[0] = (byte)Convert.ToByte(Second4.Text);
+            Datas[12] = Convert.ToUInt16(((yearMonth[1] << 8) | yearMonth[0]));
+            Datas[13] = Convert.ToUInt16(((dayHour[1] << 8) | dayHour[0]));
+            Datas[14] = Convert.ToUInt16(((minuteSecond[1] << 8) | minuteSecond[0]));
+            yearMonth[1] = Convert.ToByte(Year4.Text);
+            yearMonth[0] = Convert.ToByte(Month4.Text);
+            dayHour[1] = Convert.ToByte(Day4.Text);
+            dayHour[0] = Convert.ToByte(Hour4.Text);
+            minuteSecond[1] = Convert.ToByte(Minute4.Text);
+            minuteSecond[0] = Convert.ToByte(Second4.Text);
             Datas[15] = (ushort)(tim_sw4.SelectedIndex);
             if (Monday4.Checked) Datas[15] |= (1 << 8);
             if (Tuesday4.Checked) Datas[15] |= (1 << 9);
@@ -99,15 +98,15 @@ namespace WindowsApplication1
             if (Saturday4.Checked) Datas[15] |= (1 << 13);
             if (Sunday4.Checked) Datas[15] |= (1 << 14);
             Datas[16] = (ushort)(SwitchState4.SelectedIndex);
-            Datas[17] = Convert.ToUInt16(((day[1] << 8) | day[0]));
-            Datas[18] = Convert.ToUInt16(((hour[1] << 8) | hour[0]));
-            Datas[19] = Convert.ToUInt16(((minute[1] << 8) | minute[0]));
-            day[1] = Convert.ToByte(Year5.Text);
-            day[0] = (byte)Convert.ToByte(Month5.Text);
-            hour[1] = (byte)Convert.ToByte(Day5.Text);
-            hour[0] = (byte)Convert.ToByte(Hour5.Text);
-            minute[1] = (byte)Convert.ToByte(Minute5.Text);
-            minute[0] = (byte)Convert.ToByte(Second5.Text);
+            Datas[17] = Convert.ToUInt16(((yearMonth[1] << 8) | yearMonth[0]));
+            Datas[18] = Convert.ToUInt16(((dayHour[1] << 8) | dayHour[0]));
+            Datas[19] = Convert.ToUInt16(((minuteSecond[1] << 8) | minuteSecond[0]));
+            yearMonth[1] = Convert.ToByte(Year5.Text);
+            yearMonth[0] = Convert.ToByte(Month5.Text);
+            dayHour[1] = Convert.ToByte(Day5.Text);
+            dayHour[0] = Convert.ToByte(Hour5.Text);
+            minuteSecond[1] = Convert.ToByte(Minute5.Text);
+            minuteSecond[0] = Convert.ToByte(Second5.Text);
             Datas[20] = (ushort)(tim_sw5.SelectedIndex);
             if (Monday5.Checked) Datas[20] |= (1 << 8);
             if (Tuesday5.Checked) Datas[20] |= (1 << 9);
@@ -117,15 +116,15 @@ namespace WindowsApplication1
             if (Saturday5.Checked) Datas[20] |= (1 << 13);
             if (Sunday5.Checked) Datas[20] |= (1 << 14);
             Datas[21] = (ushort)(SwitchState5.SelectedIndex);
-            Datas[22] = Convert.ToUInt16(((day[1] << 8) | day[0]));
-            Datas[23] = Convert.ToUInt16(((hour[1] << 8) | hour[0]));
-            Datas[24] = Convert.ToUInt16(((minute[1] << 8) | minute[0]));
-            day[1] = Convert.ToByte(Year6.Text);
-            day[0] = (byte)Convert.ToByte(Month6.Text);
-            hour[1] = (byte)Convert.ToByte(Day6.Text);
-            hour[0] = (byte)Convert.ToByte(Hour6.Text);
-            minute[1] = (byte)Convert.ToByte(Minute6.Text);
-            minute[0] = (byte)Convert.ToByte(Second6.Text);
+            Datas[22] = Convert.ToUInt16(((yearMonth[1] << 8) | yearMonth[0]));
+            Datas[23] = Convert.ToUInt16(((dayHour[1] << 8) | dayHour[0]));
+            Datas[24] = Convert.ToUInt16(((minuteSecond[1] << 8) | minuteSecond[0]));
+            yearMonth[1] = Convert.ToByte(Year6.Text);
+            yearMonth[0] = Convert.ToByte(Month6.Text);
+            dayHour[1] = Convert.ToByte(Day6.Text);
+            dayHour[0] = Convert.ToByte(Hour6.Text);
+            minuteSecond[1] = Convert.ToByte(Minute6.Text);
+            minuteSecond[0] = Convert.ToByte(Second6.Text);
             Datas[25] = (ushort)(tim_sw6.SelectedIndex);
             if (Monday6.Checked) Datas[25] |= (1 << 8);
             if (Tuesday6.Checked) Datas[25] |= (1 << 9);
@@ -135,9 +134,9 @@ namespace WindowsApplication1
             if (Saturday6.Checked) Datas[25] |= (1 << 13);
             if (Sunday6.Checked) Datas[25] |= (1 << 14);
             Datas[26] = (ushort)(SwitchState6.SelectedIndex);
-            Datas[27] = Convert.ToUInt16(((day[1] << 8) | day[0]));
-            Datas[28] = Convert.ToUInt16(((hour[1] << 8) | hour[0]));
-            Datas[29] = Convert.ToUInt16(((minute[1] << 8) | minute[0]));
+            Datas[27] = Convert.ToUInt16(((yearMonth[1] << 8) | yearMonth[0]));
+            Datas[28] = Convert.ToUInt16(((dayHour[1] << 8) | dayHour[0]));
+            Datas[29] = Convert.ToUInt16(((minuteSecond[1] << 8) | minuteSecond[0]));
             }
             catch (Exception ex)
             {
