@@ -973,7 +973,7 @@ namespace WindowsApplication1
             tdat[0] = Convert.ToByte(textBox92.Text);
             // Rebuilds the word high byte first: 10 and 20 give (10 << 8) | 20 = 0x0A14 = 2580,
             // matching the split in button35_Click.
-            dat[4] = Convert.ToUInt16((Convert.ToUInt16(tdat[1]) << 8) | (Convert.ToUInt16(tdat[0])));
+            dat[4] = Convert.ToUInt16((tdat[1] << 8) | tdat[0]);
 
             dat[5] = Convert.ToUInt16(textBox28.Text);
             dat[6] = (ushort)comboBox8.SelectedIndex;
